@@ -1,0 +1,12 @@
+/// <summary>
+/// Sets the language to Chinese and swaps in the Chinese UI strings.
+/// </summary>
+public class chinese
+{
+	public void Init()
+	{
+		globals.actual_language = (int)globals.LANGUAGES.CHINESE;
+
+		globals.TEXT_SAVE_LOAD 							= "保存 / 加载";
+	}
+}
