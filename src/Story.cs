@@ -4,6 +4,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 /// <summary>
 /// Attached to the home scene; picks one of three talkers each time it is enabled and shows a
@@ -22,6 +23,8 @@ public class story : MonoBehaviour
 
 	public void OnEnable()
 	{
+		if (!globals.assetbundle_c01e01_home_ui) { globals.assetbundle_c01e01_home_ui = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath, globals.PATH_ASSET_C01E01_HOME_UI)); }
+
 		// disable all talkers
 		gameobject_king.SetActive(false);
 		gameobject_friend.SetActive(false);

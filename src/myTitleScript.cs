@@ -51,6 +51,7 @@ public class myTitleScript : MonoBehaviour
 
         while (operation.progress/0.9f < 1.0f)
         {
+            slider_progress.value = operation.progress/0.9f;
             yield return null;
         }
 

@@ -30,6 +30,8 @@ public class trophy : MonoBehaviour {
 			// Zone 4 enemy 4 is the last card of the 25.
 			gameobject_button_next.GetComponent<Button>().interactable=false;
 		}
+
+		UpdateTrophy();
 	}
 	
 
@@ -52,6 +54,7 @@ public class trophy : MonoBehaviour {
 		Color color_black= new Color(0f,0,0f,1f);
 		Color color_white= new Color(1f,1f,1,1);
 
+		if (!globals.assetbundle_ui) { globals.assetbundle_ui = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath, globals.PATH_ASSET_UI)); }
 		// Each zone bundle loads once from StreamingAssets as "zone" plus the number and stays
 		// cached in globals.assetbundle_zone.
 		if (!globals.assetbundle_zone[zone]) { globals.assetbundle_zone[zone] = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath,"zone"+zone) ); }

@@ -1,0 +1,12 @@
+/// <summary>
+/// Sets the language to German and swaps in the German UI strings.
+/// </summary>
+public class german
+{
+	public void Init()
+	{
+		globals.actual_language = (int)globals.LANGUAGES.GERMAN;
+
+		globals.TEXT_SAVE_LOAD 							= "Speichern / Laden";
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Sets the language to Italian and swaps in the Italian UI strings.
+/// </summary>
+public class italian
+{
+	public void Init()
+	{
+		globals.actual_language = (int)globals.LANGUAGES.ITALIAN;
+
+		globals.TEXT_SAVE_LOAD 							= "Salva / Carica";
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Sets the language to Japanese and swaps in the Japanese UI strings.
+/// </summary>
+public class japanese
+{
+	public void Init()
+	{
+		globals.actual_language = (int)globals.LANGUAGES.JAPANESE;
+
+		globals.TEXT_SAVE_LOAD 							= "セーブ / ロード";
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Sets the language to Korean and swaps in the Korean UI strings.
+/// </summary>
+public class korean
+{
+	public void Init()
+	{
+		globals.actual_language = (int)globals.LANGUAGES.KOREAN;
+
+		globals.TEXT_SAVE_LOAD 							= "저장 / 불러오기";
+	}
+}
