@@ -1,5 +1,7 @@
 // The host's part for the tests: a fresh scene, and objects built as a Unity scene would hold them.
-using System.Globalization;
+using System;
+using System.IO;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -28,6 +30,34 @@ static class Host
         component.transform.SetParent(parent.transform);
         return component;
     }
+
+    /// <summary>Wires each public field left unset: a GameObject, or a component of the field's
+    /// type on an object of its own, named after the field.</summary>
+    public static T Wire<T>(T behaviour) where T : MonoBehaviour
+    {
+        foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            Type type = f.FieldType;
+            if (type == typeof(GameObject)) f.SetValue(behaviour, new GameObject(f.Name));
+            else if (typeof(Component).IsAssignableFrom(type)) f.SetValue(behaviour, Make(type, f.Name));
+            else if (type.IsArray && typeof(Component).IsAssignableFrom(type.GetElementType()))
+            {
+                Array array = (Array)f.GetValue(behaviour);
+                for (int i = 0; i < array.Length; i++) array.SetValue(Make(type.GetElementType(), f.Name + i), i);
+            }
+        }
+        return behaviour;
+    }
+
+    static Component Make(Type type, string name)
+    {
+        GameObject go = new GameObject(name);
+        if (type == typeof(Transform)) return go.transform;
+        return (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(go, null);
+    }
+
+    /// <summary>The path of a bundle file in StreamingAssets.</summary>
+    public static string Bundle(string file) { return Path.Combine(Application.streamingAssetsPath, file); }
 
     public static string Active { get { return SceneManager.GetActiveScene().name; } }
 }

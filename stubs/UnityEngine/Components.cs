@@ -9,14 +9,20 @@ namespace UnityEngine
         static readonly Dictionary<string, AssetBundle> bundles = new Dictionary<string, AssetBundle>();
         readonly List<Object> assets = new List<Object>();
 
-        /// <summary>Host hook: a bundle file at that path holding these named assets.</summary>
+        /// <summary>Host hook: a bundle file at that path holding these named assets. A
+        /// GameObject among them becomes a prefab: no longer an object of the scene.</summary>
         public static AssetBundle Add(string path, params Object[] assets)
         {
             AssetBundle bundle = new AssetBundle { name = path };
             bundle.assets.AddRange(assets);
+            foreach (Object asset in assets)
+                if (asset is GameObject prefab) FrameLoop.MakeAsset(prefab);
             bundles[path] = bundle;
             return bundle;
         }
+
+        /// <summary>Host hook: the bundle file at that path is gone.</summary>
+        public static void Remove(string path) { bundles.Remove(path); }
 
         /// <summary>Null where no bundle was added under that path.</summary>
         public static AssetBundle LoadFromFile(string path)

@@ -99,6 +99,16 @@ namespace UnityEngine
                 }
         }
 
+        /// <summary>The object and its children leave the scene: an asset, such as a prefab.</summary>
+        internal static void MakeAsset(GameObject go)
+        {
+            foreach (GameObject g in go.Hierarchy())
+            {
+                objects.Remove(g);
+                pending.RemoveAll(b => b.gameObject == g);
+            }
+        }
+
         /// <summary>A scene load: every object of the current scene is destroyed.</summary>
         internal static void DestroyAll()
         {
