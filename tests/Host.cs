@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -29,6 +30,20 @@ static class Host
         T component = Add<T>(name);
         component.transform.SetParent(parent.transform);
         return component;
+    }
+
+    /// <summary>The Title scene, run until it loads another.</summary>
+    public static myTitleScript StartTitle()
+    {
+        NewScene(globals.SCENE_TITLE);
+        GameObject title = new GameObject("Title");
+        title.AddComponent<SaveLoad>();
+        myTitleScript script = title.AddComponent<myTitleScript>();
+        script.slider_progress = Add<Slider>("Slider");
+        script.text_loading = Add<Text>("Text_loading");
+        script.text_loading_title = Add<Text>("Text_loading_title");
+        for (int i = 0; i < 100 && Active == globals.SCENE_TITLE; i++) FrameLoop.RunFrame();
+        return script;
     }
 
     /// <summary>Wires each public field left unset: a GameObject, or a component of the field's

@@ -119,18 +119,19 @@ public class IntroEndingTests
         globals.state_music = 0;
         intro_managment intro = StartIntro();
         Assert.False(intro.music_intro_background.activeSelf);
-        Input.anyKey = true;
-        FrameLoop.RunSeconds(1.9f);
-        Assert.Equal(globals.SCENE_INTRO, Host.Active);
-        FrameLoop.RunSeconds(0.2f);
-        Assert.Equal(globals.SCENE_TITLE, Host.Active);
+        AssertKeyLoadsOnlyAfterTwoSeconds(globals.SCENE_INTRO, globals.SCENE_TITLE);
 
         StartEnding(true);
+        AssertKeyLoadsOnlyAfterTwoSeconds(globals.SCENE_EXTRO, globals.SCENE_HOME);
+    }
+
+    static void AssertKeyLoadsOnlyAfterTwoSeconds(string scene, string next)
+    {
         Input.anyKey = true;
         FrameLoop.RunSeconds(1.9f);
-        Assert.Equal(globals.SCENE_EXTRO, Host.Active);
+        Assert.Equal(scene, Host.Active);
         FrameLoop.RunSeconds(0.2f);
-        Assert.Equal(globals.SCENE_HOME, Host.Active);
+        Assert.Equal(next, Host.Active);
     }
 
     [Fact]

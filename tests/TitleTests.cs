@@ -1,23 +1,9 @@
 using System.Globalization;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class TitleTests
 {
-    static myTitleScript StartTitle()
-    {
-        Host.NewScene(globals.SCENE_TITLE);
-        GameObject title = new GameObject("Title");
-        title.AddComponent<SaveLoad>();
-        myTitleScript script = title.AddComponent<myTitleScript>();
-        script.slider_progress = Host.Add<Slider>("Slider");
-        script.text_loading = Host.Add<Text>("Text_loading");
-        script.text_loading_title = Host.Add<Text>("Text_loading_title");
-        for (int i = 0; i < 100 && Host.Active == globals.SCENE_TITLE; i++) FrameLoop.RunFrame();
-        return script;
-    }
-
     [Fact]
     public void FirstStartGoesToIntroAndALaterStartToHome()
     {
@@ -26,7 +12,7 @@ public class TitleTests
         try
         {
             PlayerPrefs.DeleteAll();
-            myTitleScript first = StartTitle();
+            myTitleScript first = Host.StartTitle();
             Assert.Equal(globals.SCENE_INTRO, Host.Active);
             Assert.Equal(1f, PlayerPrefs.GetFloat(globals.KEY_C01E01_PLAYER_LEVEL0));
             Assert.Equal(2, PlayerPrefs.GetInt(globals.KEY_LANGUAGE));
@@ -34,9 +20,13 @@ public class TitleTests
             Assert.Equal(globals.TEXT_LOADING, first.text_loading.text);
 
             globals.player_level = 7;
-            myTitleScript later = StartTitle();
+            ZPlayerPrefs.SetInt(globals.KEY_MOJO_IN_BAG, 30);
+            ZPlayerPrefs.SetInt(globals.KEY_C01E01_PURCHASED_PET_DROPLET, 1);
+            myTitleScript later = Host.StartTitle();
             Assert.Equal(globals.SCENE_HOME, Host.Active);
             Assert.Equal(1f, globals.player_level);
+            Assert.Equal(30, globals.mojo_in_bag);
+            Assert.True(globals.purchased_c01e01_pet_droplet);
             Assert.Equal(8f / 9f, later.slider_progress.value, 3);
         }
         finally { CultureInfo.CurrentUICulture = culture; }
