@@ -65,7 +65,7 @@ namespace UnityEngine
         static readonly System.Random random = new System.Random();
 
         /// <summary>Both ends included.</summary>
-        public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
+        public static float Range(float min, float max) { return min + (max - min) * random.Next(0, 1000001) / 1000000f; }
 
         /// <summary>The upper bound is excluded.</summary>
         public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
