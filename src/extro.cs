@@ -89,6 +89,7 @@ public class extro : MonoBehaviour
           {
             Debug.Log("Error Loading Asset Bundle: c01e01_home_ui");
             SceneManager.LoadScene("Scenes/CYC01_RealmsOfMan/EXP01_TheAdventureBegins/Home");
+            return;
           }
         }  
         // armor_in_use indexes the internal name table; the armor prefab is parented under

@@ -169,6 +169,24 @@ public class myTitleScript : MonoBehaviour
                 case 1:
                     language_german.Init();
                     break;
+                case 2:
+                    language_french.Init();
+                    break;
+                case 4:
+                    language_spanish.Init();
+                    break;
+                case 5:
+                    language_italian.Init();
+                    break;
+                case 6:
+                    language_chinese.Init();
+                    break;
+                case 8:
+                    language_japanese.Init();
+                    break;
+                case 7:
+                    language_korean.Init();
+                    break;
                 default:
                     language_english.Init();
                     break;

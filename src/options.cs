@@ -551,13 +551,14 @@ public class options : MonoBehaviour {
 		text_credits7.text = globals.TEXT_CREDITS07;
 		// 1.0 is the top of the scrollbar, so the credits start from the beginning.
 		scrollbar_credits.value = 1.0f;
+		StopAllCoroutines ();
 		StartCoroutine (ScrollCredits ());
 	}
 
 
 	/// <summary>
 	/// Moves 0.0002 per physics step, so a full scroll from 1 to 0 takes 5000 fixed updates. At the
-	/// default 0.02 s step that is 100 s. Each call to ShowCredits starts another coroutine.
+	/// default 0.02 s step that is 100 s. Each call to ShowCredits stops the scroll before and starts it anew.
 	/// </summary>
 	public IEnumerator ScrollCredits() {
 		while(scrollbar_credits.value > 0.0f) {
