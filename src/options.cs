@@ -558,7 +558,7 @@ public class options : MonoBehaviour {
 
 	/// <summary>
 	/// Moves 0.0002 per physics step, so a full scroll from 1 to 0 takes 5000 fixed updates. At the
-	/// default 0.02 s step that is 100 s. Each call to ShowCredits stops the scroll before and starts it anew.
+	/// default 0.02 s step that is 100 s. Each call to ShowCredits restarts the scroll.
 	/// </summary>
 	public IEnumerator ScrollCredits() {
 		while(scrollbar_credits.value > 0.0f) {

@@ -79,10 +79,10 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Nothing is rendered here, so the particles have no state to keep.</summary>
     public class ParticleSystem : Component
     {
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
+        public void Play() { }
+        public void Stop() { }
     }
 }

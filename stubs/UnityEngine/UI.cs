@@ -55,17 +55,16 @@ namespace UnityEngine.UI
     public class Slider : Selectable
     {
         float slider_value;
-        public float minValue { get; set; }
         public float maxValue { get; set; } = 1;
         public UnityEvent<float> onValueChanged { get; } = new UnityEvent<float>();
 
-        /// <summary>Kept within minValue..maxValue; onValueChanged fires on change.</summary>
+        /// <summary>Kept within 0..maxValue; onValueChanged fires on change.</summary>
         public float value
         {
             get { return slider_value; }
             set
             {
-                float v = Math.Clamp(value, minValue, maxValue);
+                float v = Math.Clamp(value, 0f, maxValue);
                 if (v == slider_value) return;
                 slider_value = v;
                 onValueChanged.Invoke(v);
