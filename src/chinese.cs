@@ -5,7 +5,7 @@ public class chinese
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.CHINESE;
+		globals.actual_language = globals.LANGUAGE_CHINESE;
 
 		globals.TEXT_SAVE_LOAD 							= "保存 / 加载";
 	}

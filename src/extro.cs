@@ -82,10 +82,10 @@ public class extro : MonoBehaviour
       
         // The bundle is cached in globals and loaded from StreamingAssets only once; Unity's bool
         // conversion also treats a destroyed bundle as missing.
-        if (!(bool)globals.assetbundle_c01e01_home_ui)
+        if (!globals.assetbundle_c01e01_home_ui)
         {
           globals.assetbundle_c01e01_home_ui = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath, "c01e01_home_ui")); 
-          if (!(bool)globals.assetbundle_c01e01_home_ui) 
+          if (!globals.assetbundle_c01e01_home_ui) 
           {
             Debug.Log("Error Loading Asset Bundle: c01e01_home_ui");
             SceneManager.LoadScene("Scenes/CYC01_RealmsOfMan/EXP01_TheAdventureBegins/Home");

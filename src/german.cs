@@ -5,7 +5,7 @@ public class german
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.GERMAN;
+		globals.actual_language = globals.LANGUAGE_GERMAN;
 
 		globals.TEXT_SAVE_LOAD 							= "Speichern / Laden";
 	}

@@ -399,21 +399,6 @@ public static class globals
     public const int LANGUAGE_JAPANESE = 8;
 
     /// <summary>
-    /// The languages of the LANGUAGE_ constants, each with that constant's value.
-    /// </summary>
-    public enum LANGUAGES
-    {
-        ENGLISH = LANGUAGE_ENGLISH,
-        GERMAN = LANGUAGE_GERMAN,
-        FRENCH = LANGUAGE_FRENCH,
-        SPANISH = LANGUAGE_SPANISH,
-        ITALIAN = LANGUAGE_ITALIAN,
-        CHINESE = LANGUAGE_CHINESE,
-        KOREAN = LANGUAGE_KOREAN,
-        JAPANESE = LANGUAGE_JAPANESE
-    }
-
-    /// <summary>
     /// Holds one of the LANGUAGE_ values. A fresh start begins in English.
     /// </summary>
     public static int actual_language = LANGUAGE_ENGLISH;

@@ -5,7 +5,7 @@ public class italian
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.ITALIAN;
+		globals.actual_language = globals.LANGUAGE_ITALIAN;
 
 		globals.TEXT_SAVE_LOAD 							= "Salva / Carica";
 	}

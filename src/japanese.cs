@@ -5,7 +5,7 @@ public class japanese
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.JAPANESE;
+		globals.actual_language = globals.LANGUAGE_JAPANESE;
 
 		globals.TEXT_SAVE_LOAD 							= "セーブ / ロード";
 	}

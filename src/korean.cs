@@ -5,7 +5,7 @@ public class korean
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.KOREAN;
+		globals.actual_language = globals.LANGUAGE_KOREAN;
 
 		globals.TEXT_SAVE_LOAD 							= "저장 / 불러오기";
 	}

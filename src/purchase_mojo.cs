@@ -41,7 +41,7 @@ public class purchase_mojo : MonoBehaviour {
 		text_mojo_description.text			= globals.TEXT_PURCHASE_DECRIPTION_MOJO;
 		// The displayed count is mojo_in_bag minus mojo_to_use. For example, 120 in bag and 20 to
 		// use shows 100.
-		text_mojo_count.text				= String.Format(globals.TEXT_MOJO_IN_BAG,(globals.mojo_in_bag - globals.mojo_to_use).ToString());;
+		text_mojo_count.text				= String.Format(globals.TEXT_MOJO_IN_BAG,(globals.mojo_in_bag - globals.mojo_to_use).ToString());
 		// The price is only read when the purchase module reports it is initialized. Otherwise the
 		// buy button is swapped for the no-connection one.
 		if(gameobject_purchase_module.GetComponent<PurchaseModule>().IsInitialized()) {

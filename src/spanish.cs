@@ -5,7 +5,7 @@ public class spanish
 {
 	public void Init()
 	{
-		globals.actual_language = (int)globals.LANGUAGES.SPANISH;
+		globals.actual_language = globals.LANGUAGE_SPANISH;
 
 		globals.TEXT_SAVE_LOAD 							= "Guardar / Cargar";
 	}

@@ -60,7 +60,7 @@ public class trophy : MonoBehaviour {
 		if (!globals.assetbundle_zone[zone]) { globals.assetbundle_zone[zone] = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath,"zone"+zone) ); }
 
 		// load the enemy and get its data:
-		object_enemy=(GameObject)Instantiate (globals.assetbundle_zone[zone].LoadAsset<GameObject>("enemy" + enemy_i.ToString() )); // Load enemy, instantiate out of memory
+		object_enemy=Instantiate (globals.assetbundle_zone[zone].LoadAsset<GameObject>("enemy" + enemy_i.ToString() )); // Load enemy, instantiate out of memory
 
 		gameobject_card.transform.Find("zone_background").GetComponent<Image>().sprite=globals.assetbundle_zone[zone].LoadAsset<Sprite>("trophy_card_background"+zone.ToString());
 		gameobject_card.transform.Find("enemy_portrait").GetComponent<Image>().sprite=globals.assetbundle_zone[zone].LoadAsset<Sprite>("portrait"+enemy_i.ToString());
