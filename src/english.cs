@@ -12,7 +12,7 @@ public void Init ()
 	// The numeric code must match the comment's table (0 English, 1 German, 2 French). The French
 	// set writes 2 into the same field, so code that branches on this value has to use these same
 	// numbers.
-	globals.actual_language = 0; //0 = english; 1 = deutsch; 2 = französisch...		
+	globals.actual_language = globals.LANGUAGE_ENGLISH; //0 = english; 1 = deutsch; 2 = französisch...		
 	
 	globals.TEXT_GAME_TITLE = "Legend of Fury";
 	

@@ -73,48 +73,48 @@ public class myTitleScript : MonoBehaviour
             switch (Application.systemLanguage)
             {
                 case SystemLanguage.English:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 0);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_ENGLISH);
                     // set all the language stuff
                     language_english.Init();
                     break;
                 case SystemLanguage.German:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 1);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_GERMAN);
                     language_german.Init();
                     break;
                 case SystemLanguage.French:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 2);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_FRENCH);
                     language_french.Init();
                     break;
                 case SystemLanguage.Spanish:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 4);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_SPANISH);
                     language_spanish.Init();
                     break;
                 case SystemLanguage.Italian:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 5);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_ITALIAN);
                     language_italian.Init();
                     break;
                 case SystemLanguage.Chinese:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 6);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_CHINESE);
                     language_chinese.Init();
                     break;
                 case SystemLanguage.ChineseSimplified:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 6);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_CHINESE);
                     language_chinese.Init();
                     break;
                 case SystemLanguage.ChineseTraditional:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 6);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_CHINESE);
                     language_chinese.Init();
                     break;
                 case SystemLanguage.Japanese:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 8);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_JAPANESE);
                     language_japanese.Init();
                     break;
                 case SystemLanguage.Korean:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 7);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_KOREAN);
                     language_korean.Init();
                     break;
                 default:
-                    PlayerPrefs.SetInt("KEY_LANGUAGE", 0);
+                    PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_ENGLISH);
                     // set all the language stuff
                     language_english.Init();
                     break;
@@ -163,28 +163,28 @@ public class myTitleScript : MonoBehaviour
             // we have already saved, calling a save-game will set the language variables
             switch (PlayerPrefs.GetInt("KEY_LANGUAGE"))
             {
-                case 0:
+                case globals.LANGUAGE_ENGLISH:
                     language_english.Init();
                     break;
-                case 1:
+                case globals.LANGUAGE_GERMAN:
                     language_german.Init();
                     break;
-                case 2:
+                case globals.LANGUAGE_FRENCH:
                     language_french.Init();
                     break;
-                case 4:
+                case globals.LANGUAGE_SPANISH:
                     language_spanish.Init();
                     break;
-                case 5:
+                case globals.LANGUAGE_ITALIAN:
                     language_italian.Init();
                     break;
-                case 6:
+                case globals.LANGUAGE_CHINESE:
                     language_chinese.Init();
                     break;
-                case 8:
+                case globals.LANGUAGE_JAPANESE:
                     language_japanese.Init();
                     break;
-                case 7:
+                case globals.LANGUAGE_KOREAN:
                     language_korean.Init();
                     break;
                 default:

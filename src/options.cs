@@ -103,37 +103,37 @@ public class options : MonoBehaviour {
 		// The language codes skip 3. Korean is 7 and Japanese is 8. An unknown or missing key
 		// (GetInt returns 0) falls back to English.
 		switch(PlayerPrefs.GetInt("KEY_LANGUAGE")) {
-			case 0:
+			case globals.LANGUAGE_ENGLISH:
 				toggle_english.isOn = true;
 				break;
 
-			case 1:
+			case globals.LANGUAGE_GERMAN:
 				toggle_german.isOn = true;
 				break;
 
-			case 2:
+			case globals.LANGUAGE_FRENCH:
 				toggle_french.isOn = true;
 				break;
 
-			case 4:
+			case globals.LANGUAGE_SPANISH:
 				toggle_spanish.isOn = true;
 				break;
 
-			case 5:
+			case globals.LANGUAGE_ITALIAN:
 				toggle_italian.isOn = true;
 
 
 				break;
 
-			case 6:
+			case globals.LANGUAGE_CHINESE:
 				toggle_chinese.isOn = true;
 				break;
 
-			case 8:
+			case globals.LANGUAGE_JAPANESE:
 				toggle_japanese.isOn = true;
 				break;
 
-			case 7:
+			case globals.LANGUAGE_KOREAN:
 				toggle_korean.isOn = true;
 				break;
 
@@ -215,56 +215,56 @@ public class options : MonoBehaviour {
 	/// </summary>
 	public void ToggleEnglish(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 0);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_ENGLISH);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleGerman(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 1);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_GERMAN);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleFrench(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 2);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_FRENCH);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleSpanish(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 4);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_SPANISH);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleItalian(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 5);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_ITALIAN);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleChinese(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 6);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_CHINESE);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleJapanese(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 8);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_JAPANESE);
 			UpdateLanguage();
 		} else {
 		}
 	}
 	public void ToggleKorean(bool param) {
 		if(param == true) {
-			PlayerPrefs.SetInt("KEY_LANGUAGE", 7);
+			PlayerPrefs.SetInt("KEY_LANGUAGE", globals.LANGUAGE_KOREAN);
 			UpdateLanguage();
 		} else {
 		}
@@ -325,35 +325,35 @@ public class options : MonoBehaviour {
 		japanese japanesenew = new japanese();
 		switch(PlayerPrefs.GetInt("KEY_LANGUAGE")) {
 
-			case 0:
+			case globals.LANGUAGE_ENGLISH:
 				englishnew.Init();
 				break;
 
-			case 1:
+			case globals.LANGUAGE_GERMAN:
 				germannew.Init();
 				break;
 
-			case 2:
+			case globals.LANGUAGE_FRENCH:
 				frenchnew.Init();
 				break;
 
-			case 4:
+			case globals.LANGUAGE_SPANISH:
 				spanishnew.Init();
 				break;
 
-			case 5:
+			case globals.LANGUAGE_ITALIAN:
 				italiannew.Init();
 				break;
 
-			case 6:
+			case globals.LANGUAGE_CHINESE:
 				chinesenew.Init();
 				break;
 
-			case 8:
+			case globals.LANGUAGE_JAPANESE:
 				japanesenew.Init();
 				break;
 
-			case 7:
+			case globals.LANGUAGE_KOREAN:
 				koreannew.Init();
 				break;
 
