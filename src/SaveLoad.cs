@@ -99,7 +99,7 @@ public class SaveLoad : MonoBehaviour {
         for (int i = 0; i < 4; i++) { globals.puredust_items[i] = 0; }
         globals.puredust_in_bag = 0;
         globals.extro_done = false;
-        for (int i = 0; i < 25; i++) { globals.count_c01e01_enemies_killed[i] = 0; }
+        for (int i = 0; i < globals.MAX_CARDS; i++) { globals.count_c01e01_enemies_killed[i] = 0; }
         globals.armor_in_use = 0;
         globals.pet_in_use = 0;
         // Purchases and mojo carry over into a new game from the shared keys; with no key they
@@ -110,10 +110,10 @@ public class SaveLoad : MonoBehaviour {
 
         globals.game_level = 1;
         // Max HP grows 2% per level: level 1 gives 180 * 1.02 = 183.6.
-        globals.player_max_hp = 180 * Mathf.Pow(1.02f,globals.player_level);
+        globals.player_max_hp = globals.PLAYER_HP_MODIFIER * Mathf.Pow(globals.LEVEL_SLOPE,globals.player_level);
         globals.player_hp = globals.player_max_hp;
         globals.actual_zone = 0;
-        for (int i = 0; i < 5; i++) { globals.session_zone_progress[i] = 0; }
+        for (int i = 0; i < globals.MAX_ZONES; i++) { globals.session_zone_progress[i] = 0; }
         globals.mojo_to_use = 0;
         globals.trophy_enemy_to_show = 0;
         globals.trophy_zone_to_show = 0;
@@ -137,12 +137,12 @@ public class SaveLoad : MonoBehaviour {
         }
         // HP is not saved; it is rebuilt from the loaded level and the player starts at full
         // health.
-        globals.player_max_hp = 180 * Mathf.Pow(1.02f, globals.player_level);
+        globals.player_max_hp = globals.PLAYER_HP_MODIFIER * Mathf.Pow(globals.LEVEL_SLOPE, globals.player_level);
         globals.player_hp = globals.player_max_hp;
         globals.mojo_used = false;
         globals.mojo_to_use = 0;
         globals.new_trophy = false;
-        for (int i = 0; i < 5; i++) { globals.session_zone_progress[i] = 0; }
+        for (int i = 0; i < globals.MAX_ZONES; i++) { globals.session_zone_progress[i] = 0; }
     }
 
     public void LoadGameFromSlot(int param)

@@ -65,12 +65,12 @@ public class trophy : MonoBehaviour {
 		gameobject_card.transform.Find("zone_background").GetComponent<Image>().sprite=globals.assetbundle_zone[zone].LoadAsset<Sprite>("trophy_card_background"+zone.ToString());
 		gameobject_card.transform.Find("enemy_portrait").GetComponent<Image>().sprite=globals.assetbundle_zone[zone].LoadAsset<Sprite>("portrait"+enemy_i.ToString());
 		// Flat card index is zone*5+enemy_i, so zone 2 enemy 3 is card 13 (shown as 14).
-		gameobject_card.transform.Find("Text_artist").GetComponent<Text>().text = MakeArtistText(object_enemy, (zone*5)+enemy_i);
-		gameobject_card.transform.Find("Text_card_number").GetComponent<Text>().text = MakeCardNumberText(object_enemy, (zone*5)+enemy_i);
+		gameobject_card.transform.Find("Text_artist").GetComponent<Text>().text = MakeArtistText(object_enemy, (zone*globals.MAX_ENEMIES_PER_ZONE)+enemy_i);
+		gameobject_card.transform.Find("Text_card_number").GetComponent<Text>().text = MakeCardNumberText(object_enemy, (zone*globals.MAX_ENEMIES_PER_ZONE)+enemy_i);
 
 		// Stats show only once the kill count reaches the enemy's number_needed_to_kill; until
 		// then the card is a black silhouette.
-		if (globals.count_c01e01_enemies_killed[(zone*5)+enemy_i] >= object_enemy.GetComponent<EnemyController>().number_needed_to_kill)// if the enemy has been defeated enough times
+		if (globals.count_c01e01_enemies_killed[(zone*globals.MAX_ENEMIES_PER_ZONE)+enemy_i] >= object_enemy.GetComponent<EnemyController>().number_needed_to_kill)// if the enemy has been defeated enough times
 		{
 			gameobject_card.transform.Find("Text_name").GetComponent<Text>().text = globals.ENEMY_NAME[zone,enemy_i];
 			gameobject_card.transform.Find("Text_description").GetComponent<Text>().text = globals.ENEMY_DESCRIPTION[zone,enemy_i];
@@ -100,7 +100,7 @@ public class trophy : MonoBehaviour {
 		{// display "unknown" on trophy for each texts and silhoette for the image
 			gameobject_card.transform.Find("Text_name").GetComponent<Text>().text = "?";
 			// Shows how many kills remain, e.g. 10 needed minus 7 killed gives 3.
-			gameobject_card.transform.Find("Text_description").GetComponent<Text>().text = String.Format(globals.TEXT_UNKNOWN_ENEMY_DESCRIPTION,(object_enemy.GetComponent<EnemyController>().number_needed_to_kill-globals.count_c01e01_enemies_killed[(zone*5)+enemy_i]).ToString());
+			gameobject_card.transform.Find("Text_description").GetComponent<Text>().text = String.Format(globals.TEXT_UNKNOWN_ENEMY_DESCRIPTION,(object_enemy.GetComponent<EnemyController>().number_needed_to_kill-globals.count_c01e01_enemies_killed[(zone*globals.MAX_ENEMIES_PER_ZONE)+enemy_i]).ToString());
 			gameobject_card.transform.Find("Text_hp").GetComponent<Text>().text = "?";
 			gameobject_card.transform.Find("Text_dps").GetComponent<Text>().text = "?";
 			gameobject_card.transform.Find("enemy_portrait").GetComponent<Image>().color=color_black; 
@@ -147,7 +147,7 @@ public class trophy : MonoBehaviour {
 	string MakeCardNumberText(GameObject param_enemy, int card_number)
 	{
 		// Card number is 1-based out of a fixed 25.
-		string make_text=globals.TEXT_CARD+(card_number+1).ToString() + " / "+ (25).ToString();
+		string make_text=globals.TEXT_CARD+(card_number+1).ToString() + " / "+ globals.MAX_CARDS.ToString();
 		return make_text;
 	}
 
