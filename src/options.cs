@@ -315,50 +315,42 @@ public class options : MonoBehaviour {
 	/// must run before they are assigned.
 	/// </summary>
 	public void UpdateLanguage() {
-		english englishnew = new english();
-		german germannew = new german();
-		french frenchnew = new french();
-		italian italiannew = new italian();
-		spanish spanishnew = new spanish();
-		chinese chinesenew = new chinese();
-		korean koreannew = new korean();
-		japanese japanesenew = new japanese();
 		switch(PlayerPrefs.GetInt("KEY_LANGUAGE")) {
 
 			case globals.LANGUAGE_ENGLISH:
-				englishnew.Init();
+				new english().Init();
 				break;
 
 			case globals.LANGUAGE_GERMAN:
-				germannew.Init();
+				new german().Init();
 				break;
 
 			case globals.LANGUAGE_FRENCH:
-				frenchnew.Init();
+				new french().Init();
 				break;
 
 			case globals.LANGUAGE_SPANISH:
-				spanishnew.Init();
+				new spanish().Init();
 				break;
 
 			case globals.LANGUAGE_ITALIAN:
-				italiannew.Init();
+				new italian().Init();
 				break;
 
 			case globals.LANGUAGE_CHINESE:
-				chinesenew.Init();
+				new chinese().Init();
 				break;
 
 			case globals.LANGUAGE_JAPANESE:
-				japanesenew.Init();
+				new japanese().Init();
 				break;
 
 			case globals.LANGUAGE_KOREAN:
-				koreannew.Init();
+				new korean().Init();
 				break;
 
 			default:
-				englishnew.Init();
+				new english().Init();
 				break;
 
 
@@ -515,7 +507,6 @@ public class options : MonoBehaviour {
 	/// </summary>
 	private string TextInSlot(int param) {
 		float level;
-		string returnstring;
 		switch(param) {
 
 			case 0:
@@ -536,8 +527,7 @@ public class options : MonoBehaviour {
 				break;
 
 		}
-		returnstring = globals.TEXT_LEVEL + level.ToString();
-		return returnstring;
+		return globals.TEXT_LEVEL + level.ToString();
 	}
 
 	public void ShowCredits() {

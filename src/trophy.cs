@@ -114,41 +114,33 @@ public class trophy : MonoBehaviour {
 
 	string MakeHPText(GameObject param_enemy, int zone)
 	{
-		string make_text = string.Empty;
-
 		// HP range covers levels zone*50+1 to (zone+1)*50 at 2% growth per level; zone 0 gives
 		// about 510 to 1346 before the modifier.
 		float hp_1 = Mathf.Round(500 *( Mathf.Pow(1.02f,(zone*50)+1)) * param_enemy.GetComponent<EnemyController>().adjustable_hp_modifier);
 		float hp_2 = Mathf.Round(500 *( Mathf.Pow(1.02f,((zone+1)*50)   )) * param_enemy.GetComponent<EnemyController>().adjustable_hp_modifier);
 
-		make_text = hp_1.ToString() + " - " + hp_2.ToString();
-		return make_text;
+		return hp_1.ToString() + " - " + hp_2.ToString();
 
 	}
 	string MakeDPSText(GameObject param_enemy, int zone)
 	{
-		string make_text = string.Empty;
-		
 		// Damage over 0.5/frequency equals damage times twice the frequency; the note asks to keep
 		// this in step with EnemyController.
 		float dmg_1 = Mathf.Round(4 *( Mathf.Pow(1.02f,(zone*50)+1)) * param_enemy.GetComponent<EnemyController>().adjustable_dmg_modifier / (0.5f/ param_enemy.GetComponent<EnemyController>().adjustable_dmg_frequency_modifier)); // don't alter this without altering enemy controller, hide this formula
 		float dmg_2 = Mathf.Round(4 *( Mathf.Pow(1.02f,((zone+1)*50)   )) * param_enemy.GetComponent<EnemyController>().adjustable_dmg_modifier / (0.5f/ param_enemy.GetComponent<EnemyController>().adjustable_dmg_frequency_modifier));// don't alter this without altering enemy controller, hide this formula
 		
-		make_text = dmg_1.ToString() + " - " + dmg_2.ToString();
-		return make_text;
+		return dmg_1.ToString() + " - " + dmg_2.ToString();
 	}
 	
 	string MakeArtistText(GameObject param_enemy, int card_number)
 	{
-		string make_text =  globals.TEXT_ARTIST + param_enemy.GetComponent<EnemyController>().artist;
-		return make_text;
+		return globals.TEXT_ARTIST + param_enemy.GetComponent<EnemyController>().artist;
 	}
 	
 	string MakeCardNumberText(GameObject param_enemy, int card_number)
 	{
 		// Card number is 1-based out of a fixed 25.
-		string make_text=globals.TEXT_CARD+(card_number+1).ToString() + " / "+ globals.MAX_CARDS.ToString();
-		return make_text;
+		return globals.TEXT_CARD+(card_number+1).ToString() + " / "+ globals.MAX_CARDS.ToString();
 	}
 
 	public void ButtonNext()
